@@ -159,4 +159,229 @@ namespace Dalladex.MKDenialConnector.MKDenialServiceReference {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         IsSimilarTo,
     }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="ConnectType", Namespace="https://www.mkdenial.com/types")]
+    public enum ConnectType {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        And,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Or,
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="LinceseRequiredResult", Namespace="https://www.mkdenial.com/types")]
+    public enum LinceseRequiredResult {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotRequired,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Required,
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DPLv2Credentials", Namespace="https://www.mkdenial.com/types")]
+    public partial class DPLv2Credentials {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DPLv2User", Namespace="https://www.mkdenial.com/types")]
+    public partial class DPLv2User {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DPLv2Entry", Namespace="https://www.mkdenial.com/types")]
+    public partial class DPLv2Entry {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IDNUM { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Street { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string City { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string State { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Country { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Code { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Notes { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.DPLv2ListSource ListSource { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DPLv2Report", Namespace="https://www.mkdenial.com/types")]
+    public partial class DPLv2Report {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.DPLv2Entry[] Entries { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="Match", Namespace="https://www.mkdenial.com/types")]
+    public partial class Match {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.FieldType Field { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.MatchType Type { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.MatchScope Scope { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="Group", Namespace="https://www.mkdenial.com/types")]
+    public partial class Group {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.ConnectType Connect { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.Match[] Matches { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.Group[] Groups { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="Search", Namespace="https://www.mkdenial.com/types")]
+    public partial class Search {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Dalladex.MKDenialConnector.MKDenialServiceReference.Group Criteria { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicScreeningEntity", Namespace="https://www.mkdenial.com/types")]
+    public partial class DynamicScreeningEntity {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Street1 { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Street2 { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string City { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Region { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ISO2LetterCountryCode { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserDefinedCode { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Notes { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="code", Namespace="https://www.mkdenial.com/types")]
+    public partial class code {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Code { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SourceCountry { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="country", Namespace="https://www.mkdenial.com/types")]
+    public partial class country {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ISO2 { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Embargoed { get; set; }
+    }
+    
+    /// <remarks/>
+    [System.Runtime.Serialization.DataContractAttribute(Name="denial", Namespace="https://www.mkdenial.com/types")]
+    public partial class denial {
+    }
 }
