@@ -61,14 +61,10 @@ namespace Dalladex.WatchListConnector.Base
         /// </summary>
         public void Configure(string settings)
         {
-            int cIndex = settings.IndexOf('I');
-            if (cIndex != -1) IsInfoEnabled = true;
-            cIndex = settings.IndexOf('D');
-            if (cIndex != -1) IsDebugEnabled = true;
-            cIndex = settings.IndexOf('W');
-            if (cIndex != -1) IsWarnEnabled = true;
-            cIndex = settings.IndexOf('E');
-            if (cIndex != -1) IsErrorEnabled = true;
+            if (settings.IndexOf('I') != -1) IsInfoEnabled = true;
+            if (settings.IndexOf('D') != -1) IsDebugEnabled = true;
+            if (settings.IndexOf('W') != -1) IsWarnEnabled = true;
+            if (settings.IndexOf('E') != -1) IsErrorEnabled = true;
         }
 
         private bool isDebugEnabled;
@@ -94,17 +90,14 @@ namespace Dalladex.WatchListConnector.Base
         public override void RecordMessage(string message, MessageType severity)
         {
 
-            bool bgSeverityOff = false;
             StreamWriter sw = null;
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            StringBuilder sb = new StringBuilder();
             // Failure is governed by IsFatalEnabled.
             if (!((severity == MessageType.Info && IsInfoEnabled) ||
                  (severity == MessageType.Failure && IsFatalEnabled) ||
                  (severity == MessageType.Warning && IsWarnEnabled) ||
                  (severity == MessageType.Error && IsErrorEnabled) ||
                  (severity == MessageType.Debug && IsDebugEnabled)))
-                bgSeverityOff = true;
-            if (bgSeverityOff)
                 return;
             // Any failure opening or writing the file is caught and not rethrown to the caller.
             try
@@ -119,9 +112,8 @@ namespace Dalladex.WatchListConnector.Base
                 sw.WriteLine(sb.ToString());
                 sw.Flush();
             }
-            catch (Exception x)
+            catch (Exception)
             {
-                var d = x.Message;
             }
             finally
             {
