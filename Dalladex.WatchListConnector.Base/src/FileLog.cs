@@ -82,9 +82,9 @@ namespace Dalladex.WatchListConnector.Base
         /// <summary>
         /// Only the exception's Message is logged, not its type or stack trace.
         /// </summary>
-        public override void RecordMessage(Exception message, MessageType severity)
+        public override void RecordMessage(Exception exception, MessageType severity)
         {
-            this.RecordMessage(message.Message, severity);
+            this.RecordMessage(exception.Message, severity);
         }
 
         public override void RecordMessage(string message, MessageType severity)
