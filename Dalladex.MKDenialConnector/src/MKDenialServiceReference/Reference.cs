@@ -161,6 +161,7 @@ namespace Dalladex.MKDenialConnector.MKDenialServiceReference {
     }
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ConnectType", Namespace="https://www.mkdenial.com/types")]
     public enum ConnectType {
         
@@ -174,6 +175,7 @@ namespace Dalladex.MKDenialConnector.MKDenialServiceReference {
     }
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LinceseRequiredResult", Namespace="https://www.mkdenial.com/types")]
     public enum LinceseRequiredResult {
         
